@@ -1,0 +1,8 @@
+namespace Ressources.DTO
+{
+    public class DtoProduit
+    {
+        public int id { get; set; }
+        public string Nom { get; set; }
+    }
+}
